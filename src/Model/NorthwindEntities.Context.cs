@@ -3,6 +3,8 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 
+[assembly: EdmSchemaAttribute()]
+
 namespace WpfBrowserApplication1.Model
 {
     public class NorthwindEntities : ObjectContext

@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 
 namespace WpfBrowserApplication1.UserControls
 {
@@ -11,10 +12,11 @@ namespace WpfBrowserApplication1.UserControls
         }
 
         /// <summary>
-        /// Typing changes nothing yet; no filter is applied from this box.
+        /// Filters the default view of the DataContext, the list the page shows, by the box's text.
         /// </summary>
         private void SearchText_Changed(object sender, TextChangedEventArgs e)
         {
+            CollectionViewSource.GetDefaultView(DataContext).Filter = new FilterCategory(_searchText.Text).Match;
         }
     }
 }

@@ -41,11 +41,14 @@ namespace WpfBrowserApplication1.Model
         public static Categories Create()
         {
             var categories = new Categories();
-            var image = Properties.Resources.Empty;
-            var m = new System.IO.MemoryStream();
-            // BMP bytes of the resource image give new rows a non-null picture blob to store.
-            image.Save(m, System.Drawing.Imaging.ImageFormat.Bmp);
-            var imageData = m.ToArray();
+            byte[] imageData;
+            using (var image = Properties.Resources.Empty)
+            using (var m = new System.IO.MemoryStream())
+            {
+                // BMP bytes of the resource image give new rows a non-null picture blob to store.
+                image.Save(m, System.Drawing.Imaging.ImageFormat.Bmp);
+                imageData = m.ToArray();
+            }
             // Placeholder text is non-empty, so an empty filter still shows the new row.
             categories.CategoryName = "<Enter Categoryname>";
             // Marks the row as not yet saved; nothing here clears it again.

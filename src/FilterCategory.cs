@@ -19,9 +19,9 @@ namespace WpfBrowserApplication1
 
         public bool Contains(object p_category)
         {
-            var d = p_category as Categories;
+            var category = p_category as Categories;
             // Contains is case-sensitive, so "bev" does not match "Beverages".
-            return _filter == string.Empty ? d.CategoryName != string.Empty : d.CategoryName.Contains(_filter);
+            return _filter == string.Empty ? category.CategoryName != string.Empty : category.CategoryName.Contains(_filter);
         }
     }
 }

@@ -43,11 +43,11 @@ namespace WpfBrowserApplication1.Model
             var categories = new Categories();
             byte[] imageData;
             using (var image = Properties.Resources.Empty)
-            using (var m = new System.IO.MemoryStream())
+            using (var stream = new System.IO.MemoryStream())
             {
                 // BMP bytes of the resource image give new rows a non-null picture blob to store.
-                image.Save(m, System.Drawing.Imaging.ImageFormat.Bmp);
-                imageData = m.ToArray();
+                image.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                imageData = stream.ToArray();
             }
             // Placeholder text is non-empty, so an empty filter still shows the new row.
             categories.CategoryName = "<Enter Categoryname>";
